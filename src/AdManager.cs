@@ -33,9 +33,8 @@ public class AdManager : MonoBehaviour {
     }
 
     AdRequest CreateAdRequest() {
-        AdRequest requestBuilder = new AdRequest.Builder()
+        return new AdRequest.Builder()
             .Build();
-        return requestBuilder;
     }
 
     public void ShowInterstitial(){
